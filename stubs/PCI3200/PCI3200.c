@@ -34,7 +34,7 @@ typedef struct {
 
 typedef struct {
     int sensorInit, scanInit, running;
-    unsigned int generation, frequency;
+    unsigned int generation, period;
     unsigned char connectionType;
 } module_t;
 
@@ -90,7 +90,7 @@ static int read_board_file(board_file_t *f)
     return 1;
 }
 
-/* The status of a call on a module (and channel, where channel >= 0) of the board file. */
+/* The status of a call on a module and channel of the board file. */
 static short check_module(void *handle, board_file_t *f, unsigned char module, int channel)
 {
     if (handle == NULL || !read_board_file(f))
@@ -200,7 +200,7 @@ short i_PCI3200_InitScanModuleAcquisition(void *deviceHandle, unsigned char modu
         return status;
     pthread_mutex_lock(&board->lock);
     board->module[moduleIndex].scanInit = 1;
-    board->module[moduleIndex].frequency = conversionFrequency ? conversionFrequency : 1;
+    board->module[moduleIndex].period = 1000000 / (conversionFrequency ? conversionFrequency : 1);
     pthread_mutex_unlock(&board->lock);
     return OK;
 }
@@ -254,7 +254,7 @@ short i_PCI3200_StartScanModuleAcquisition(void *deviceHandle, unsigned char mod
     scan->board = board;
     scan->module = moduleIndex;
     scan->generation = ++board->module[moduleIndex].generation;
-    scan->period = 1000000 / board->module[moduleIndex].frequency;
+    scan->period = board->module[moduleIndex].period;
     board->module[moduleIndex].running = 1;
     if (pthread_create(&thread, NULL, scan_thread, scan) != 0) {
         board->module[moduleIndex].running = 0;
