@@ -154,6 +154,32 @@ namespace Tests
         }
 
         [Fact]
+        public void ScansOfSeveralModulesReachTheHandlerOneAtATime()
+        {
+            PCI3200 board = Open(BoardFile.AllModules);
+            int events = 0, foreign = 0;
+            var enough = new ManualResetEvent(false);
+            board.EndOfScanEventReceived += (source, args) =>
+            {
+                uint module = args.InterruptSource;
+                Thread.Sleep(10);
+                if (args.Args[0] != (module == 0 ? 21.5 : 31)) Interlocked.Increment(ref foreign);
+                if (Interlocked.Increment(ref events) == 30) enough.Set();
+            };
+
+            Assert.Equal(0, board.SetBoardIntRoutine());
+            Assert.Equal(0, InitScan(board, 0, 0));
+            Assert.Equal(0, InitScan(board, 1, 0));
+            Assert.Equal(0, board.StartScanModuleAcquisition(0));
+            Assert.Equal(0, board.StartScanModuleAcquisition(1));
+            Assert.True(enough.WaitOne(5000));
+            board.StopScanModuleAcquisition(0);
+            board.StopScanModuleAcquisition(1);
+            board.ResetBoardIntRoutine();
+            Assert.Equal(0, foreign);
+        }
+
+        [Fact]
         public void AnOverflowingModuleRaisesOnlyTheOverflowEvent()
         {
             PCI3200 board = Open(BoardFile.AllModules + "overflow 2\n");

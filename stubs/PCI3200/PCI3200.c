@@ -39,7 +39,7 @@ typedef struct {
 } module_t;
 
 typedef struct {
-    pthread_mutex_t lock;
+    pthread_mutex_t lock, deliver;  /* deliver is held around each call of the routine */
     routine_t routine;
     module_t module[MODULES];
     unsigned char outputs, memory;
@@ -120,6 +120,7 @@ short i_PCI3200_OpenBoardViaIndex(unsigned char index, void **deviceHandle)
         return ERR_HANDLE;
     board = calloc(1, sizeof *board);
     pthread_mutex_init(&board->lock, NULL);
+    pthread_mutex_init(&board->deliver, NULL);
     *deviceHandle = board;
     return OK;
 }
@@ -206,8 +207,10 @@ short i_PCI3200_InitScanModuleAcquisition(void *deviceHandle, unsigned char modu
 }
 
 /* One module's scans: until its scan is stopped or restarted, it hands the channels' temperatures
-   to the routine every 1/frequency s. The routine is called without the lock, so it may call the
-   driver. */
+   to the routine every 1/frequency s. Like the board's interrupts, the scans of all its modules
+   reach the routine one at a time: each call holds the board's deliver mutex, so a handler that is
+   still reading the arguments is never overtaken by another module's scan. The routine is called
+   without the lock, so it may call the driver. */
 static void *scan_thread(void *arg)
 {
     scan_t scan = *(scan_t *)arg;
@@ -219,9 +222,11 @@ static void *scan_thread(void *arg)
     free(arg);
     for (;;) {
         usleep(scan.period);
+        pthread_mutex_lock(&scan.board->deliver);
         pthread_mutex_lock(&scan.board->lock);
         if (!module->running || module->generation != scan.generation) {
             pthread_mutex_unlock(&scan.board->lock);
+            pthread_mutex_unlock(&scan.board->deliver);
             return NULL;
         }
         routine = scan.board->routine;
@@ -231,6 +236,7 @@ static void *scan_thread(void *arg)
         if (routine != NULL)
             routine(scan.board, (unsigned char)f.overflow[scan.module],
                     scan.module | (f.overflow[scan.module] ? 0x10u : 0u), 0x01, f.temperature[scan.module], argsSize);
+        pthread_mutex_unlock(&scan.board->deliver);
     }
 }
 
