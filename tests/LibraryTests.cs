@@ -180,6 +180,25 @@ namespace Tests
         }
 
         [Fact]
+        public void DisposeEndsTheScansOfAStartedModuleAndReleasesTheBoard()
+        {
+            PCI3200 board = Open(BoardFile.AllModules);
+            int scans = 0;
+            board.EndOfScanEventReceived += (source, args) => Interlocked.Increment(ref scans);
+            Assert.Equal(0, board.SetBoardIntRoutine());
+            Assert.Equal(0, InitScan(board, 0, 0));
+            Assert.Equal(0, board.StartScanModuleAcquisition(0));
+            Assert.True(SpinWait.SpinUntil(() => scans > 0, 5000));
+
+            board.Dispose();
+            Thread.Sleep(200);
+            int scansAfterDispose = scans;
+            Thread.Sleep(300);
+            Assert.Equal(scansAfterDispose, scans);
+            Assert.NotEqual(0, board.StartScanModuleAcquisition(0));
+        }
+
+        [Fact]
         public void AnOverflowingModuleRaisesOnlyTheOverflowEvent()
         {
             PCI3200 board = Open(BoardFile.AllModules + "overflow 2\n");

@@ -219,7 +219,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ClosingTheWindowStopsEveryModuleAndRemovesTheInterruptRoutine()
+        public void ClosingTheWindowStopsEveryModuleAndClosesTheBoard()
         {
             WithForm(BoardFile.AllModules, (scan, messages) =>
             {
@@ -237,11 +237,8 @@ namespace Tests
                 Thread.Sleep(300);
                 Assert.Equal(scansAfterClose, scans);
 
-                // A module started again scans, but no routine is left to report it.
-                Assert.Equal(0, board.StartScanModuleAcquisition(0));
-                Thread.Sleep(300);
-                board.StopScanModuleAcquisition(0);
-                Assert.Equal(scansAfterClose, scans);
+                // The board is closed, so no module can be started again.
+                Assert.NotEqual(0, board.StartScanModuleAcquisition(0));
             });
         }
 

@@ -55,6 +55,7 @@ namespace Example
             Thread.Sleep(200);
             board.StopScanModuleAcquisition(0);
             board.ResetBoardIntRoutine();
+            board.Dispose();
             return 0;
         }
     }

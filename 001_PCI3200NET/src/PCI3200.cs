@@ -74,7 +74,7 @@ namespace PCI3200_NET
         public static extern short i_PCI3200_StopScanModuleAcquisition(IntPtr deviceHandle, byte moduleIndex);
     };
 
-    public class PCI3200
+    public class PCI3200 : IDisposable
     {
         public delegate void AnalogInputEventHandler(object source, AnalogInputEventArgs args);
         public delegate void EndOfSscanEventHandler(object source, EndOfScanEventArgs args);
@@ -112,15 +112,29 @@ namespace PCI3200_NET
         }
 
         /// <summary>
-        /// The finalizer passes whatever handle the object holds to CloseBoard when the object is
-        /// collected, and nothing else in this class closes the board.
+        /// The finalizer removes the interrupt routine and closes the board of an object that is
+        /// collected without Dispose having been called.
         /// </summary>
         ~PCI3200()
         {
+            DllImport.i_PCI3200_ResetBoardIntRoutine(handle);
             DllImport.i_PCI3200_CloseBoard(handle);
 
             index = -1;
             handle = IntPtr.Zero;
+        }
+        /// <summary>
+        /// Removes the interrupt routine and closes the board at once, so it can be opened again.
+        /// The object is left without a board, like one that the finalizer has run on.
+        /// </summary>
+        public void Dispose()
+        {
+            DllImport.i_PCI3200_ResetBoardIntRoutine(handle);
+            DllImport.i_PCI3200_CloseBoard(handle);
+
+            index = -1;
+            handle = IntPtr.Zero;
+            GC.SuppressFinalize(this);
         }
         /// <summary>
         /// This returns null, and writes a console message, when counting fails, when the index is

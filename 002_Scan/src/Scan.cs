@@ -660,7 +660,8 @@ namespace Scan
 
         /// <summary>
         /// Every module is stopped, whether or not it was started, and the interrupt routine is
-        /// removed only after that. Return codes are ignored so the form always closes.
+        /// removed only after that; then the board is closed. Return codes are ignored so the form
+        /// always closes.
         /// </summary>
         private void Scan_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -674,6 +675,7 @@ namespace Scan
                 board.StopScanModuleAcquisition(i);
             }
             board.ResetBoardIntRoutine();
+            board.Dispose();
         }
         #endregion
 
