@@ -88,7 +88,7 @@ namespace PCI3200_NET
         IntPtr handle;
 
         AnalogInputEventArgs analogInputEventArgs;
-        EndOfScanEventArgs endOfSscanEventArgs;
+        EndOfScanEventArgs endOfScanEventArgs;
 
         /// <summary>
         /// This field keeps the delegate reachable for as long as the object lives. Native code
@@ -106,7 +106,7 @@ namespace PCI3200_NET
             index = -1;
             handle = IntPtr.Zero;
             analogInputEventArgs = new AnalogInputEventArgs();
-            endOfSscanEventArgs = new EndOfScanEventArgs();
+            endOfScanEventArgs = new EndOfScanEventArgs();
             interruptFunctionHandler = new DllImport.InterruptFunctionEventHandler(InterruptFunction);
             GC.KeepAlive(interruptFunctionHandler);
         }
@@ -219,21 +219,21 @@ namespace PCI3200_NET
 
                 // These fields are overwritten before the copy, so a handler always sees the mask
                 // and source of the current interrupt.
-                endOfSscanEventArgs.InterruptMask = mask;
-                endOfSscanEventArgs.InterruptSource = source;
-                endOfSscanEventArgs.FifoOverflow = overflow;
-                endOfSscanEventArgs.ArgsSize = argsSize;
+                endOfScanEventArgs.InterruptMask = mask;
+                endOfScanEventArgs.InterruptSource = source;
+                endOfScanEventArgs.FifoOverflow = overflow;
+                endOfScanEventArgs.ArgsSize = argsSize;
 
                 Marshal.Copy(args, arr, 0, (int)argsSize * 8);
 
                 // Args was created with four slots, so argsSize must be 4 or less for this loop to
                 // stay in range.
                 for (int i = 0; i < argsSize; i++)
-                    endOfSscanEventArgs.Args[i] = BitConverter.ToDouble(arr, i * 8);
+                    endOfScanEventArgs.Args[i] = BitConverter.ToDouble(arr, i * 8);
 
                 // The same args instance is refilled on every interrupt, so handlers must copy any
                 // values they want to keep.
-                OnEndOfScanEventReceived(endOfSscanEventArgs);
+                OnEndOfScanEventReceived(endOfScanEventArgs);
             }
         }
         /// <summary>
