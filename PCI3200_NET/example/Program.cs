@@ -6,7 +6,7 @@ using PCI3200_NET;
 namespace Example
 {
     /// <summary>
-    /// Calls each job of the PCI3200_NET library once on board 0 and prints what comes back.
+    /// Calls each function of the PCI3200_NET library once on board 0 and prints what comes back.
     /// </summary>
     static class Program
     {
